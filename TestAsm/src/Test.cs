@@ -20,8 +20,8 @@ namespace TestAsm {
         public string FullName {
             get {
                 try {
-                    // A null part is treated as empty, so a null first name with "Lee" gives "
-                    // Lee".
+                    // A null part is treated as empty, so a null first name with "Lee"
+                    // gives " Lee".
                     return _first + " " + _last;
                 }
                 catch {
